@@ -1,0 +1,8 @@
+using Evredor.AppToolkit.Platform.Models;
+
+namespace Evredor.AppToolkit.Platform.Contracts;
+
+public interface IAccountManager
+{
+    Account? CurrentAccount { get; }
+}

@@ -1,0 +1,20 @@
+using System.Diagnostics;
+
+namespace Evredor.AppToolkit.Platform.Contracts;
+
+public interface IPlatformApp
+{
+    public string UniqueId { get; }
+    bool IsExclusiveToEmployees { get; }
+
+    public Task LaunchAsync()
+    {
+        var process = new ProcessStartInfo
+        {
+            Arguments = $"{Environment.ProcessId}",
+            FileName = UniqueId + ".exe"
+        };
+        Process.Start(process);
+        return Task.CompletedTask;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+
+namespace Windows.Win32.Graphics.Direct3D11;
+
+
+[StructLayout(LayoutKind.Sequential)]
+internal partial struct D3D11_TEX2DMS_DSV
+{
+    /// <summary>
+    /// Placeholder that gives the struct a four-byte size to match the native layout.
+    /// </summary>
+    internal uint UnusedField_NothingToDefine;
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Windows.Win32.Foundation;
+using Windows.Win32.Graphics.Dxgi;
+
+namespace Windows.Win32.Graphics.Direct3D11;
+
+/// <summary>
+/// Bound by this IID. All device-child and resource slots are declared again with new so GetDesc
+/// lands last in the table; moving any of them shifts later calls.
+/// </summary>
+[global::System.Runtime.InteropServices.ComImport]
+[global::System.Runtime.InteropServices.Guid("F8FB5C27-C6B3-4F75-A4C8-439AF2EF564C")]
+[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+internal interface ID3D11Texture1D : ID3D11DeviceChild, ID3D11Resource
+{
+    /// <summary>
+    /// PreserveSig keeps the void return.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.PreserveSig)]
+    new void GetDevice(out ID3D11Device ppDevice);
+
+    /// <summary>
+    /// Without PreserveSig, a failure HRESULT becomes an exception.
+    /// </summary>
+    new unsafe void GetPrivateData(Guid* guid, uint* pDataSize, [Optional] void* pData);
+
+    new unsafe void SetPrivateData(Guid* guid, uint DataSize, [Optional] void* pData);
+
+    new unsafe void SetPrivateDataInterface(Guid* guid, [MarshalAs(UnmanagedType.IUnknown)] object pData);
+
+    /// <summary>
+    /// The pointer parameter keeps this apart from object.GetType(); it must be writable.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.PreserveSig)]
+    new unsafe void GetType(D3D11_RESOURCE_DIMENSION* pResourceDimension);
+
+    /// <summary>
+    /// The void return means no error is reported.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.PreserveSig)]
+    new void SetEvictionPriority(uint EvictionPriority);
+
+    [MethodImpl(MethodImplOptions.PreserveSig)]
+    new uint GetEvictionPriority();
+
+    /// <summary>
+    /// pDesc must point to one writable D3D11_TEXTURE1D_DESC.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.PreserveSig)]
+    unsafe void GetDesc(D3D11_TEXTURE1D_DESC* pDesc);
+}

@@ -1,0 +1,13 @@
+namespace Windows.Win32.Graphics.Dxgi{
+    /// <summary>
+    /// Zero is unspecified. Interlaced orders are 2 and 3.
+    /// </summary>
+    internal enum DXGI_MODE_SCANLINE_ORDER
+    {
+        DXGI_MODE_SCANLINE_ORDER_UNSPECIFIED = 0,
+        DXGI_MODE_SCANLINE_ORDER_PROGRESSIVE = 1,
+        DXGI_MODE_SCANLINE_ORDER_UPPER_FIELD_FIRST = 2,
+        DXGI_MODE_SCANLINE_ORDER_LOWER_FIELD_FIRST = 3
+    }
+
+}
