@@ -81,8 +81,8 @@ public class ActivationService : Evredor.AppToolkit.WinUI3.Services.BaseActivati
             }
 
             // Both refreshes finish before the loop below reads PlatformAppsInfo.
-            await _platformAppManager.UpdateInfoAsync(DownloadType.Latest);
-            await _platformAppManager.UpdateInfoAsync(DownloadType.Updates);
+            await _platformAppManager.UpdateInfoAsync(DownloadType.App);
+            await _platformAppManager.UpdateInfoAsync(DownloadType.Manual);
 
             // One try covers the whole loop. The first failing download stops logos and
             // descriptions for the remaining apps, and only the message is logged.

@@ -56,14 +56,14 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 		// access.
 		var localInfo = type switch
 		{
-			DownloadType.Tools => FindInstalledApps(),
+			DownloadType.App => FindInstalledApps(),
 			DownloadType.Manual => FindInstalledManuals(),
 			_ => throw new ArgumentOutOfRangeException()
 		};
 
 		var platformInfo = type switch
 		{
-			DownloadType.Tools => await ConstructPlatformInfo(localInfo, DownloadType.Tools),
+			DownloadType.App => await ConstructPlatformInfo(localInfo, DownloadType.App),
 			DownloadType.Manual => await ConstructPlatformInfo(localInfo, DownloadType.Manual),
 			_ => throw new ArgumentOutOfRangeException()
 		};
@@ -153,7 +153,7 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 	{
 		var secretName = type switch
 		{
-			DownloadType.Tools => _environmentConfiguration.PlatformAppsBlobStorageContainerName,
+			DownloadType.App => _environmentConfiguration.PlatformAppsBlobStorageContainerName,
 			DownloadType.Manual => _environmentConfiguration.PlatformManualsBlobStorageContainerName,
 			_ => throw new ArgumentOutOfRangeException()
 		};

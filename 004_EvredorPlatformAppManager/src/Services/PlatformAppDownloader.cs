@@ -52,7 +52,7 @@ public class PlatformAppDownloader : IPlatformAppDownloader
 
     public Task Download(PlatformAppInfo appInfo)
     {
-        return DownloadPackage(appInfo, DownloadType.Application);
+        return DownloadPackage(appInfo, DownloadType.App);
     }
 
     public Task DownloadManual(PlatformAppInfo appInfo)
@@ -64,7 +64,7 @@ public class PlatformAppDownloader : IPlatformAppDownloader
     {
         var productId = info.AppUniqueId;
 
-        if (type == DownloadType.Application)
+        if (type == DownloadType.App)
         {
             _messenger.Send(new AppUnloadRequestMessage(productId));
         }
@@ -74,11 +74,11 @@ public class PlatformAppDownloader : IPlatformAppDownloader
             var (downloadUrl, accessToken, storageDirectory) = await GetDownloadParameters(productId, type);
             await _downloadService.DownloadFileTaskAsync(downloadUrl + "?" + accessToken, storageDirectory);
 
-            if (_downloadService.Status == DownloadStatus.Completed)
+            if (_downloadService.Status == Downloader.DownloadStatus.Completed)
             {
                 await HandleSuccessfulDownload(info, type);
             }
-            else if (_downloadService.Status == DownloadStatus.Failed)
+            else if (_downloadService.Status == Downloader.DownloadStatus.Failed)
             {
                 _logger.LogWarning("The download of {productId} failed.", productId);
             }
@@ -104,7 +104,7 @@ public class PlatformAppDownloader : IPlatformAppDownloader
     {
         return type switch
         {
-            DownloadType.Application => (_environmentConfiguration.PlatformAppsBlobStorageSasTokenSecretName, _environmentConfiguration.PlatformAppsBlobStorageContainerName, _appLocalStorageService.GetAppStorageDirectory()),
+            DownloadType.App => (_environmentConfiguration.PlatformAppsBlobStorageSasTokenSecretName, _environmentConfiguration.PlatformAppsBlobStorageContainerName, _appLocalStorageService.GetAppStorageDirectory()),
             DownloadType.Manual => (_environmentConfiguration.PlatformManualsBlobStorageConnectionStringSecretName, _environmentConfiguration.PlatformManualsBlobStorageContainerName, _appLocalStorageService.GetManualsStorageDirectory()),
             _ => throw new ArgumentException($"Unsupported download type: {type}")
         };
@@ -114,7 +114,7 @@ public class PlatformAppDownloader : IPlatformAppDownloader
     {
         var installationStartedMessage = new InstallationStartedMessage(type);
         _messenger.Send(installationStartedMessage);
-        if (type == DownloadType.Application)
+        if (type == DownloadType.App)
         {
             await InstallAppPackage(info.AppUniqueId);
         }

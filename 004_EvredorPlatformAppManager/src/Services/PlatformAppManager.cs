@@ -51,7 +51,7 @@ public class PlatformAppManager : PlatformAppLoader, IPlatformAppManager
     {
         var platformInfoList = type switch
         {
-            DownloadType.Application => await GetPlatformAppsInfoAsync(),
+            DownloadType.App => await GetPlatformAppsInfoAsync(),
             DownloadType.Manual => await GetPlatformManualsInfoAsync(),
             _ => throw new ArgumentOutOfRangeException()
         };
@@ -71,9 +71,9 @@ public class PlatformAppManager : PlatformAppLoader, IPlatformAppManager
 
         switch (type)
         {
-            case DownloadType.Application:
+            case DownloadType.App:
                 _platformAppsInfo = platformInfoList;
-                _messenger.Send(new InfoUpdatedMessage(DownloadType.Application));
+                _messenger.Send(new InfoUpdatedMessage(DownloadType.App));
                 break;
             case DownloadType.Manual:
                 _platformManualsInfo = platformInfoList;
@@ -91,7 +91,7 @@ public class PlatformAppManager : PlatformAppLoader, IPlatformAppManager
 
     public async Task<List<PlatformAppInfo>?> GetPlatformAppsInfoAsync()
     {
-        _platformAppsInfo = await _platformAppDiscoverService.GetPlatformInfoAsync(DownloadType.Application);
+        _platformAppsInfo = await _platformAppDiscoverService.GetPlatformInfoAsync(DownloadType.App);
         return _platformAppsInfo;
     }
 

@@ -1,10 +1,8 @@
 using CommunityToolkit.Mvvm.Messaging;
 using Evredor.Platform.AppManager.Messages;
 using Evredor.Platform.AppManager.Services.Contracts;
-using Evredor.Platform.AppManager.Services.Contracts.Models;
 using Evredor.Platform.Common.Models;
 using Evredor.Platform.Services.Services.Contracts;
-using Evredor.Platform.Services.Services.Models;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Windows.Management.Deployment;
@@ -72,7 +70,7 @@ namespace Evredor.Platform.AppManager.Services
         }
         public Task UninstallManual(PlatformAppInfo manual)
         {
-            _messenger.Send(new UninstallationStartedMessage(DownloadType.ManualApp));
+            _messenger.Send(new UninstallationStartedMessage(DownloadType.Manual));
 
             // GetDirectoryName drops the file name, so "Guide\bin\guide.pdf" gives "Guide\bin".
             var directoryToDelete = Path.GetDirectoryName(manual.LocalAppInfo?.Path ?? string.Empty) ?? string.Empty;
@@ -96,7 +94,7 @@ namespace Evredor.Platform.AppManager.Services
                     }
                 }
             }
-            _messenger.Send(new UninstallationEndedMessage(DownloadType.ManualApp));
+            _messenger.Send(new UninstallationEndedMessage(DownloadType.Manual));
 
             return Task.CompletedTask;
         }

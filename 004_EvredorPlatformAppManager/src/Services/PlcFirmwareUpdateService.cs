@@ -4,7 +4,6 @@ using Evredor.Platform.Common.Configuration.Contracts;
 using Evredor.Platform.Common.MessageValues;
 using Evredor.Platform.Common.MessageValues.Contracts;
 using Evredor.Platform.Common.Messages;
-using Evredor.Platform.Hardware.Services.Contracts;
 using Microsoft.Extensions.Logging;
 using Platform.Hardware.Services.Contracts;
 

@@ -6,7 +6,6 @@ using Evredor.Platform.AppManager.Services.Contracts;
 using Evredor.Platform.Common.Configuration.Contracts;
 using Evredor.Platform.Common.MessageValues.Contracts;
 using Evredor.Platform.Common.Messages;
-using Evredor.Platform.Hardware.Services.Contracts;
 using Microsoft.Extensions.Logging;
 using Platform.Hardware.Services.Contracts;
 using System.Net;

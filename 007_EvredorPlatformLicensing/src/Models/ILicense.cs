@@ -7,8 +7,8 @@ namespace Evredor.Platform.Licensing.Models
 	/// </summary>
 	public interface ILicense
 	{
-		DateTime? ExpirationDateTimeUtc { get; set; }
+		DateTime? ExpirationDateTimeUtc { get; }
 
-		string MaxVersion { get; set; }
+		string MaxVersion { get; }
 	}
 }

@@ -1,0 +1,5 @@
+namespace Evredor.Platform.AppManager.Services.Contracts;
+
+public interface IDynawareUpdateService : IUpdateService
+{
+}

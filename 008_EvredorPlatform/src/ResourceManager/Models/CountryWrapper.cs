@@ -1,0 +1,6 @@
+namespace Evredor.Platform.ResourceManager.Models;
+
+public class CountryWrapper
+{
+    public List<Country>? Maps { get; set; }
+}
