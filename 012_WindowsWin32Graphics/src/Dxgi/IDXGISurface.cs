@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Windows.Win32.Graphics.Dxgi.Common;
 
 namespace Windows.Win32.Graphics.Dxgi;
 

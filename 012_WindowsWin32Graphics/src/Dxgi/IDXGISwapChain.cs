@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Windows.Win32.Foundation;
-using Windows.Win32.Graphics.Dxgi.Common;
 
 namespace Windows.Win32.Graphics.Dxgi
 {

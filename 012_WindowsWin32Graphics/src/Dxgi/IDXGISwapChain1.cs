@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Windows.Win32.Foundation;
-using Windows.Win32.Graphics.Dxgi.Common;
 
 namespace Windows.Win32.Graphics.Dxgi
 {
@@ -10,7 +9,7 @@ namespace Windows.Win32.Graphics.Dxgi
 	/// The full base method list is repeated ahead of the new members, because the runtime lays out
 	/// slots only from this interface's own declarations.
 	/// </summary>
-	[ComImport, Guid("790a45f7-0d42-4876-983a-0a55cfe6f4aa"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), System.Runtime.Versioning.SupportedOSPlatform("windows8.0")]
+	[ComImport, Guid("790a45f7-0d42-4876-983a-0a55cfe6f4aa"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), global::System.Runtime.Versioning.SupportedOSPlatform("windows8.0")]
 	internal unsafe interface IDXGISwapChain1 : IDXGIObject, IDXGIDeviceSubObject, IDXGISwapChain
 	{
 		new void SetPrivateData([In] Guid* Name, [In] uint DataSize, [In, Optional] void* pData);

@@ -11,7 +11,7 @@ namespace Windows.Win32.System.WinRT;
 /// Only these three methods are declared here, because the IUnknown slots come from the interface
 /// type.
 /// </summary>
-[ComImport, Guid("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90"), System.Runtime.Versioning.SupportedOSPlatform("windows8.0"), InterfaceType(InterfaceIsIUnknown)]
+[ComImport, Guid("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90"), global::System.Runtime.Versioning.SupportedOSPlatform("windows8.0"), InterfaceType(InterfaceIsIUnknown)]
 internal interface IInspectable
 {
     /// <summary>

@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+
+namespace Evredor.AppToolkit.WinUI3.Services.Contracts;
+
+public interface INetworkConnectivityService
+{
+    Task<bool> CheckConnectionForUrlAsync(string url);
+
+    bool IsInternetAvailable();
+}
