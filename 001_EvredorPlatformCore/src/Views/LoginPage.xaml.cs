@@ -1,4 +1,3 @@
-using Evredor.AppToolkit.WinUI3.Utilities;
 using Evredor.Platform.Core.ViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -6,13 +5,7 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media.Animation;
-using Evredor.AppToolkit.WinUI3.Custom;
 using Evredor.AppToolkit.Platform.Helpers;
-using Evredor.Platform.Services.Navigation;
-using Evredor.Platform.Services.API;
-using Evredor.Platform.Services.Authentication;
-using Evredor.Platform.Services.Authentication.Model;
-using Evredor.Platform.Services.Licensing.Model;
 using Windows.Media.Protection.PlayReady;
 using Evredor.AppToolkit;
 using Evredor.Platform.Core.Services;

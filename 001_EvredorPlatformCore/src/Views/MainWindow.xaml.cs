@@ -7,7 +7,6 @@ using Evredor.AppToolkit.WinUI3.Extensions;
 using WinUIEx;
 using System;
 using System.IO;
-using Evredor.Platform.Services.API;
 
 namespace Evredor.Platform.Core.Views;
 

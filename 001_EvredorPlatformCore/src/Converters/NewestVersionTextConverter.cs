@@ -1,0 +1,15 @@
+using Microsoft.UI.Xaml.Data;
+
+namespace Evredor.Platform.Core.Converters;
+
+/// <summary>
+/// The newest version offered.
+/// </summary>
+public class NewestVersionTextConverter : IValueConverter
+{
+    public object Convert(object value, Type targetType, object parameter, string language) =>
+        $"Newest version: {(value as string is { Length: > 0 } version ? version : "N/A")}";
+
+    public object ConvertBack(object value, Type targetType, object parameter, string language) =>
+        throw new NotImplementedException();
+}
