@@ -26,3 +26,83 @@ public class FixedTokenAcquisitionService : IAzureTokenAcquisitionService
 {
     public Task<string> AcquireAccessTokenAsync(IEnumerable<string> scopes) => Task.FromResult("test-access-token");
 }
+
+/// <summary>
+/// The identity client's side of signing in, answering as the test sets it.
+/// </summary>
+public class FakeAzureAdB2CService : Evredor.Platform.Authentication.Services.Contracts.IAzureAdB2CService
+{
+    public Evredor.AppToolkit.Platform.Models.Account? AccountAfterLogIn { get; set; } =
+        new("ada@example.com", false, "Ada", "Lovelace", "Engines Ltd");
+    public bool LogInSucceeds { get; set; } = true;
+    public Func<bool> ResetPassword { get; set; } = () => true;
+    public int RemoveAllAccountsCalls { get; private set; }
+
+    public Evredor.AppToolkit.Platform.Models.Account? CurrentAccount { get; private set; }
+    public Task<string> AcquireAccessTokenAsync(IEnumerable<string> scopes) => Task.FromResult("token");
+    public Task InitializeAsync(IEnumerable<string> scopes) => Task.CompletedTask;
+    public Task<bool> IsLoggedInAsync() => Task.FromResult(CurrentAccount != null);
+
+    public Task<bool> LogInAsync()
+    {
+        CurrentAccount = LogInSucceeds ? AccountAfterLogIn : null;
+        return Task.FromResult(LogInSucceeds);
+    }
+
+    public Task<bool> ResetPasswordAsync() => Task.FromResult(ResetPassword());
+
+    public Task RemoveAllAccountsAsync()
+    {
+        RemoveAllAccountsCalls++;
+        CurrentAccount = null;
+        return Task.CompletedTask;
+    }
+}
+
+/// <summary>
+/// Returns the connection string of the Azurite blob emulator that .ci/run starts on this machine.
+/// </summary>
+public class AzuriteKeyVaultService : Evredor.Platform.AppManager.Services.Contracts.IAzureKeyVaultService
+{
+    public const string ConnectionString = "UseDevelopmentStorage=true";
+
+    public Task<string> GetKeyVaultSecretValueAsync(string secretName) => Task.FromResult(ConnectionString);
+}
+
+/// <summary>
+/// The app's storage folders under a temporary root; the real service needs a packaged app's folder.
+/// </summary>
+public class TemporaryLocalStorageService : Evredor.Platform.Services.Services.Contracts.IAppLocalStorageService
+{
+    public string Root { get; } = Directory.CreateTempSubdirectory("platformhub-").FullName;
+
+    private DirectoryInfo Folder(string kind, string? path) => Directory.CreateDirectory(Path.Combine(Root, kind, path ?? ""));
+
+    public string[] GetAppFolders() => Directory.GetDirectories(GetAppStoragePath());
+    public string[] GetManualsFolders() => Directory.GetDirectories(GetManualsStoragePath());
+    public string GetAppStoragePath(string? path = null) => Folder("apps", path).FullName;
+    public string GetManualsStoragePath(string? path = null) => Folder("manuals", path).FullName;
+    public string GetResourcesStoragePath(string? path = null) => Folder("resources", path).FullName;
+    public DirectoryInfo GetResourcesStorageDirectory(string? path = null) => Folder("resources", path);
+    public DirectoryInfo GetAppStorageDirectory(string? path = null) => Folder("apps", path);
+    public DirectoryInfo GetManualsStorageDirectory(string? path = null) => Folder("manuals", path);
+    public DirectoryInfo GetUserStorageDirectory(string? path = null) => Folder("user", path);
+    public string GetAppStoragePathAndPrepareForDownload(string productId) => throw new NotSupportedException();
+    public string GetManualsStoragePathAndPrepareForDownload(string productId) => throw new NotSupportedException();
+
+    public string? GetAppDllPath(string productId)
+    {
+        var path = Path.Combine(GetAppStoragePath(), productId, $"Evredor.{productId}.PlatformApp.dll");
+        return File.Exists(path) ? path : null;
+    }
+
+    /// <summary>
+    /// Installs the example platform app, built beside the tests, as app "Example".
+    /// </summary>
+    public string InstallExampleApp()
+    {
+        var dll = Path.Combine(GetAppStoragePath("Example"), "Evredor.Example.PlatformApp.dll");
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "Evredor.Example.PlatformApp.dll"), dll, true);
+        return dll;
+    }
+}

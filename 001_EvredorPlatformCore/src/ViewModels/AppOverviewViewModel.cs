@@ -287,7 +287,7 @@ public partial class AppOverviewViewModel : BaseViewModel
             {
                 SelectedPlatformAppConfiguration = null;
                 _loadedPlatformApps.Remove(platformAppToUnload);
-                
+                _platformAppManager.Unload(platformAppToUnload.UniqueId);
                 _messenger.Send(new AppClosedMessage(platformAppToUnload));
             }
             else

@@ -20,5 +20,6 @@ public class PlatformResourceManagerModule : IModule
         // static configuration.
         serviceCollection.AddTransient<ICryptographyService, CryptographyService>();
         serviceCollection.AddTransient<IImageRepositoryService, ImageRepositoryService>();
+        serviceCollection.AddSingleton<IOfflineMapService, OfflineMapService>();
     }
 }

@@ -23,7 +23,11 @@ public class LeasedLicenseValidationService : ILeasedLicenseValidationService
 
             var parameters = new TokenValidationParameters
             {
-                IssuerSigningKey = new RsaSecurityKey(rsa),
+                // Not cached: a cached provider would keep this RSA instance past its disposal.
+                IssuerSigningKey = new RsaSecurityKey(rsa)
+                {
+                    CryptoProviderFactory = new CryptoProviderFactory { CacheSignatureProviders = false }
+                },
                 ValidateIssuerSigningKey = true,
                 RequireSignedTokens = true,
                 ValidateLifetime = true,
