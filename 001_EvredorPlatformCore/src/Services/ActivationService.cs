@@ -84,6 +84,18 @@ public class ActivationService : Evredor.AppToolkit.WinUI3.Services.BaseActivati
             await _platformAppManager.UpdateInfoAsync(DownloadType.App);
             await _platformAppManager.UpdateInfoAsync(DownloadType.Manual);
 
+            // The newest firmware and equipment software, which the overview compares devices with.
+            try
+            {
+                await App.GetService<IPlcFirmwareUpdateService>().DiscoverUpdateAsync();
+                await App.GetService<IGeophoneFirmwareUpdateService>().DiscoverUpdateAsync();
+                await App.GetService<IDynawareUpdateService>().DiscoverUpdateAsync();
+            }
+            catch (Exception e)
+            {
+                _logger.LogWarning(e, "Failed to discover firmware and software updates.");
+            }
+
             // One try covers the whole loop. The first failing download stops logos and
             // descriptions for the remaining apps, and only the message is logged.
             try
