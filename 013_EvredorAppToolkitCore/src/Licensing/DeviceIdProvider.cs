@@ -10,8 +10,10 @@ public class DeviceIdProvider : IDeviceIdProvider
 {
     public string Get()
     {
+        // The 64-bit view, where MachineGuid is, also from a 32-bit process.
         var id = OperatingSystem.IsWindows()
-            ? Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Cryptography", "MachineGuid", null) as string
+            ? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64)
+                .OpenSubKey(@"SOFTWARE\Microsoft\Cryptography")?.GetValue("MachineGuid") as string
             : File.Exists("/etc/machine-id") ? File.ReadAllText("/etc/machine-id").Trim() : null;
 
         return id ?? Environment.MachineName;
