@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using Evredor.AppToolkit.WinUI3.Services.Contracts;
+using Evredor.Platform.Authentication.Services.Contracts;
 using Evredor.Platform.Core.ViewModels.Base;
 
 namespace Evredor.Platform.Core.ViewModels;
@@ -12,18 +13,23 @@ public partial class OfflineWelcomeViewModel : BaseViewModel
 {
     private readonly INetworkConnectivityService _networkConnectivityService;
     private readonly INavigationService _navigationService;
+    private readonly IAccountService _accountService;
 
-    public OfflineWelcomeViewModel(INetworkConnectivityService networkConnectivityService, INavigationService navigationService)
+    public OfflineWelcomeViewModel(INetworkConnectivityService networkConnectivityService, INavigationService navigationService,
+        IAccountService accountService)
     {
         _networkConnectivityService = networkConnectivityService;
         _navigationService = navigationService;
+        _accountService = accountService;
     }
 
     [RelayCommand]
-    private void Retry()
+    private async Task Retry()
     {
         if (_networkConnectivityService.IsInternetAvailable())
         {
+            // The activation skipped the account while offline; its token cache is set up here.
+            await _accountService.InitializeAsync();
             _navigationService.NavigateTo(typeof(LoginViewModel), true);
         }
     }
