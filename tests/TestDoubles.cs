@@ -88,7 +88,17 @@ public class TemporaryLocalStorageService : Evredor.Platform.Services.Services.C
     public DirectoryInfo GetManualsStorageDirectory(string? path = null) => Folder("manuals", path);
     public DirectoryInfo GetUserStorageDirectory(string? path = null) => Folder("user", path);
     public string GetAppStoragePathAndPrepareForDownload(string productId) => throw new NotSupportedException();
-    public string GetManualsStoragePathAndPrepareForDownload(string productId) => throw new NotSupportedException();
+
+    /// <summary>
+    /// Deletes the manual's old folder and returns the manuals folder, which the download lands in.
+    /// </summary>
+    public string GetManualsStoragePathAndPrepareForDownload(string productId)
+    {
+        var manual = new DirectoryInfo(Path.Combine(GetManualsStoragePath(), productId));
+        if (manual.Exists)
+            manual.Delete(true);
+        return GetManualsStoragePath();
+    }
 
     public string? GetAppDllPath(string productId)
     {

@@ -42,13 +42,15 @@ public partial class ManualsViewModel : DownloadViewModelBase
     }
 
     /// <summary>
-    /// Takes the manager's list anew and keeps the selection on the same manual.
+    /// Takes the manager's list anew and keeps the selection on the same manual. The id is read
+    /// first, because the list view clears its selection when its items are replaced.
     /// </summary>
     private void LoadManuals()
     {
+        var selectedId = SelectedManual?.AppUniqueId;
         AllManuals = new ObservableCollection<PlatformAppInfo>(_platformAppManager.PlatformManualsInfo ?? []);
-        if (SelectedManual != null)
-            SelectedManual = AllManuals.FirstOrDefault(m => m.AppUniqueId == SelectedManual.AppUniqueId);
+        if (selectedId != null)
+            SelectedManual = AllManuals.FirstOrDefault(m => m.AppUniqueId == selectedId);
         IsAnyManualSelected = SelectedManual != null;
     }
 

@@ -40,13 +40,15 @@ public partial class SoftwareCenterViewModel : DownloadViewModelBase
     }
 
     /// <summary>
-    /// Takes the manager's list anew and keeps the selection on the same app.
+    /// Takes the manager's list anew and keeps the selection on the same app. The id is read
+    /// first, because the list view clears its selection when its items are replaced.
     /// </summary>
     private void LoadApps()
     {
+        var selectedId = SelectedApp?.AppUniqueId;
         PlatformApps = new ObservableCollection<PlatformAppInfo>(_platformAppManager.PlatformAppsInfo ?? []);
-        if (SelectedApp != null)
-            SelectedApp = PlatformApps.FirstOrDefault(a => a.AppUniqueId == SelectedApp.AppUniqueId);
+        if (selectedId != null)
+            SelectedApp = PlatformApps.FirstOrDefault(a => a.AppUniqueId == selectedId);
     }
 
     public void AppListClickedCommand(object clickedItem)
