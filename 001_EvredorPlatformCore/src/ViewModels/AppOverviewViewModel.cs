@@ -180,8 +180,9 @@ public partial class AppOverviewViewModel : BaseViewModel
     {
         var equipmentInformation = message.Value;
 
-        // Each message replaces the whole list rather than merging it, so SelectedEquipment can
-        // refer to an object that is no longer in Equipment.
+        // Each message replaces the whole list, which clears the ListView's selection, so the
+        // selected device is found again in the new list by its IP address (null if it is gone).
+        var selectedIpAddress = SelectedEquipment?.IpAddress;
         var observableCollection = new ObservableCollection<EquipmentInformation>();
         
         foreach (var equipment in equipmentInformation)
@@ -190,6 +191,8 @@ public partial class AppOverviewViewModel : BaseViewModel
         }
         
         Equipment = observableCollection;
+        if (selectedIpAddress != null)
+            SelectedEquipment = observableCollection.FirstOrDefault(e => e.IpAddress.Equals(selectedIpAddress));
     }
 
     #endregion
