@@ -3,6 +3,7 @@ using AutoMapper;
 using Azure.Storage.Blobs;
 using CommunityToolkit.Mvvm.Messaging;
 using Evredor.Platform.AppManager.DataTransfer.Mapping;
+using Evredor.Platform.AppManager.Messages;
 using Evredor.Platform.AppManager.Services;
 using Evredor.Platform.Authentication.Services;
 using Evredor.Platform.Common.Configuration;
@@ -12,6 +13,7 @@ using Evredor.Platform.Common.Models;
 using Evredor.Platform.Licensing.DataTransferObjects;
 using Evredor.Platform.Licensing.Mapping;
 using Evredor.Platform.Licensing.Services;
+using Evredor.Platform.ResourceManager.Services;
 using Microsoft.Extensions.Logging.Abstractions;
 
 namespace PlatformHub.Tests;
@@ -83,6 +85,93 @@ public class PlatformAppDiscoverServiceTests
 
         var notification = Assert.IsType<NewVersionAvailableNotificationMessageValue>(Assert.Single(_notifications).Value);
         Assert.Equal("Example app version 1.2.0 is available!", notification.Message);
+    }
+
+    [Fact]
+    public async Task Apps_WithoutAReadableVersion_AreStillListed()
+    {
+        await UploadAsync("platformapps-staging", ("Example", "", "0"), ("Beta", "1.0.0", "0"));
+        _storage.InstallExampleApp();
+        _storage.InstallAppWithoutFileVersion("Beta");
+
+        var apps = await (await ServiceAsync()).GetPlatformInfoAsync(DownloadType.App);
+
+        // No cloud version means no newer one; an installed dll without a file version is outdated.
+        var example = apps.Single(a => a.AppUniqueId == "Example");
+        var beta = apps.Single(a => a.AppUniqueId == "Beta");
+        Assert.Equal((true, true, true, false), (example.IsInstalled, example.IsUpToDate, beta.IsInstalled, beta.IsUpToDate));
+    }
+
+    private async Task<PlatformAppManager> ManagerAsync(IMessenger messenger)
+    {
+        var cryptographyService = new CryptographyService(NullLogger<CryptographyService>.Instance);
+        // The product catalogue is not reached: these tests end before logos and descriptions.
+        var resourceManager = new PlatformResourceManager(null!, new PlatformImageCachingService(NullLogger<PlatformImageCachingService>.Instance,
+                new HttpClient(), _storage, cryptographyService),
+            new PlatformDescriptionCachingService(NullLogger<PlatformDescriptionCachingService>.Instance, _storage, cryptographyService),
+            _storage, NullLogger<PlatformResourceManager>.Instance);
+        var accountService = new AccountService(new FakeAzureAdB2CService(), NullLogger<AccountService>.Instance, messenger);
+        return new PlatformAppManager(NullLogger<PlatformAppManager>.Instance, messenger, await ServiceAsync(), resourceManager, accountService);
+    }
+
+    /// <summary>
+    /// A UI thread that waits on the listing: what is posted back to it is never run.
+    /// </summary>
+    private class BlockedUiThreadContext : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object? state) { }
+    }
+
+    [Fact]
+    public async Task Manager_ListsApps_WhenReadFromTheUiThread()
+    {
+        await UploadAsync("platformapps-staging", ("Example", "1.0.0", "0"));
+        var manager = await ManagerAsync(new StrongReferenceMessenger());
+        List<PlatformAppInfo>? apps = null;
+
+        var uiThread = new Thread(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new BlockedUiThreadContext());
+            apps = manager.PlatformAppsInfo;
+        }) { IsBackground = true };
+        uiThread.Start();
+
+        Assert.True(uiThread.Join(TimeSpan.FromSeconds(30)));
+        Assert.Equal("Example", Assert.Single(apps!).AppUniqueId);
+    }
+
+    /// <summary>
+    /// Runs what is posted to it, and records what an async void method throws.
+    /// </summary>
+    private class RecordingContext : SynchronizationContext
+    {
+        public List<Exception> Errors { get; } = new();
+        public TaskCompletionSource Completed { get; } = new();
+
+        public override void Post(SendOrPostCallback d, object? state)
+        {
+            try { d(state); }
+            catch (Exception e) { Errors.Add(e); }
+        }
+
+        public override void OperationCompleted() => Completed.TrySetResult();
+    }
+
+    [Fact]
+    public async Task Manager_SurvivesAFailedRefreshAfterAnInstall()
+    {
+        await new BlobContainerClient(AzuriteKeyVaultService.ConnectionString, "platformapps-staging").DeleteIfExistsAsync();
+        var messenger = new StrongReferenceMessenger();
+        await ManagerAsync(messenger);
+        var context = new RecordingContext();
+
+        var previous = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(context);
+        messenger.Send(new InstallationEndedMessage(DownloadType.App));
+        SynchronizationContext.SetSynchronizationContext(previous);
+
+        await context.Completed.Task.WaitAsync(TimeSpan.FromSeconds(30));
+        Assert.Empty(context.Errors);
     }
 
     [Fact]

@@ -1,4 +1,6 @@
 using System.Net;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Text;
 using System.Text.Json;
 using Evredor.AppToolkit.Platform.Contracts;
@@ -114,5 +116,26 @@ public class TemporaryLocalStorageService : Evredor.Platform.Services.Services.C
         var dll = Path.Combine(GetAppStoragePath("Example"), "Evredor.Example.PlatformApp.dll");
         File.Copy(Path.Combine(AppContext.BaseDirectory, "Evredor.Example.PlatformApp.dll"), dll, true);
         return dll;
+    }
+
+    /// <summary>
+    /// Installs as app <paramref name="productId"/> a platform app built here, whose dll has no file version.
+    /// </summary>
+    public void InstallAppWithoutFileVersion(string productId)
+    {
+        var assembly = new PersistedAssemblyBuilder(new AssemblyName($"Evredor.{productId}.PlatformApp"), typeof(object).Assembly);
+        var type = assembly.DefineDynamicModule(productId).DefineType(productId, TypeAttributes.Public, null, [typeof(IPlatformApp)]);
+        type.DefineDefaultConstructor(MethodAttributes.Public);
+        foreach (var property in typeof(IPlatformApp).GetProperties())
+        {
+            var getter = type.DefineMethod(property.GetMethod!.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.Final |
+                MethodAttributes.HideBySig | MethodAttributes.NewSlot, property.PropertyType, Type.EmptyTypes);
+            var il = getter.GetILGenerator();
+            if (property.PropertyType == typeof(string)) il.Emit(OpCodes.Ldstr, productId); else il.Emit(OpCodes.Ldc_I4_0);
+            il.Emit(OpCodes.Ret);
+            type.DefineMethodOverride(getter, property.GetMethod);
+        }
+        type.CreateType();
+        assembly.Save(Path.Combine(GetAppStoragePath(productId), $"Evredor.{productId}.PlatformApp.dll"));
     }
 }

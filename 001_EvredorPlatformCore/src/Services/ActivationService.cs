@@ -96,19 +96,19 @@ public class ActivationService : Evredor.AppToolkit.WinUI3.Services.BaseActivati
                 _logger.LogWarning(e, "Failed to discover firmware and software updates.");
             }
 
-            // One try covers the whole loop. The first failing download stops logos and
-            // descriptions for the remaining apps, and only the message is logged.
-            try
+            // Each app has its own try, so a failing download is logged and the remaining apps
+            // still get their logos and descriptions.
+            foreach (var app in _platformAppManager.PlatformAppsInfo)
             {
-                foreach (var app in _platformAppManager.PlatformAppsInfo)
+                try
                 {
                     app.LogoPath = await _platformResourceManager.DownloadLogo(app);
                     app.Description = await _platformResourceManager.DownloadDescription(app);
                 }
-            }
-            catch (Exception e)
-            {
-                _logger.LogWarning(e.Message);
+                catch (Exception e)
+                {
+                    _logger.LogWarning(e, e.Message);
+                }
             }
         }
 

@@ -204,13 +204,11 @@ public partial class AppOverviewViewModel : BaseViewModel
     private async void LaunchSelectedApp()
     {
         // An equipment selection wins over an app selection. The device's web server on port 5003
-        // is opened, then a geophone firmware update is applied to that device, and no app is
-        // launched.
+        // is opened, and no app is launched.
         if (SelectedEquipment != null)
         {
             //is hardware connection.
             _messenger.Send(new NavigateToWebServerMessage($"http://{SelectedEquipment.IpAddress}:5003"));
-            await _geophoneFirmwareUpdateService.ApplyUpdateAsync(SelectedEquipment?.IpAddress ?? IPAddress.Loopback);
 
             return;
         }
@@ -222,8 +220,8 @@ public partial class AppOverviewViewModel : BaseViewModel
             return;
         }
 
-        // An app that is already loaded is still loaded and added again, so the list can hold two
-        // entries with the same UniqueId. Both unload paths remove only the first match.
+        // An app that is already loaded is launched again through the same instance, so the list
+        // holds one entry per UniqueId.
         var platformApp =
             _loadedPlatformApps.FirstOrDefault(app => app.UniqueId == SelectedPlatformAppConfiguration.AppUniqueId);
 
@@ -232,7 +230,8 @@ public partial class AppOverviewViewModel : BaseViewModel
             _logger.LogInformation("Launching an App that is already active.");
         }
 
-        platformApp = _platformAppManager.Load(SelectedPlatformAppConfiguration);
+        var isLoaded = platformApp != null;
+        platformApp ??= _platformAppManager.Load(SelectedPlatformAppConfiguration);
 
         if (platformApp == null)
         {
@@ -243,7 +242,7 @@ public partial class AppOverviewViewModel : BaseViewModel
         // The flag is raised only after loading succeeds, and is cleared once AppLaunchedMessage
         // has been sent.
         IsActivatingApp = true;
-        _loadedPlatformApps.Add(platformApp);
+        if (!isLoaded) _loadedPlatformApps.Add(platformApp);
         
         await platformApp.LaunchAsync();
 

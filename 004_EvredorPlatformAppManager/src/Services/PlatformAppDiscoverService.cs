@@ -127,9 +127,11 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 			platformItemInfo.LocalAppInfo = localInfo.FirstOrDefault(item => item.UniqueId == platformItemInfo.AppUniqueId);
 			if (platformItemInfo.LocalAppInfo != null)
 			{
-				var installedAppVer = new Version(platformItemInfo.LocalAppInfo.Version);
+				// An installed version that does not parse counts as outdated, and a cloud version
+				// that does not parse as no newer one.
+				var installedAppVer = Version.TryParse(platformItemInfo.LocalAppInfo.Version, out var installed) ? installed : new Version();
 
-				var cloudAppVer = new Version(platformItemInfo.CloudAppInfo?.Version ?? string.Empty);
+				var cloudAppVer = Version.TryParse(platformItemInfo.CloudAppInfo?.Version, out var cloud) ? cloud : new Version();
 				// Version compares component by component. Installed 1.2.0 against cloud 1.10.0 is
 				// outdated, because 2 < 10.
 				platformItemInfo.IsUpToDate = installedAppVer >= cloudAppVer;

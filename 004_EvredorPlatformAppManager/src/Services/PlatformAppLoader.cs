@@ -44,9 +44,10 @@ public class PlatformAppLoader
             return null;
         }
 
+        PluginLoader? pluginLoader = null;
         try
         {
-            var pluginLoader = _pluginLoaders.ContainsKey(platformAppInfo.AppUniqueId) ? _pluginLoaders[platformAppInfo.AppUniqueId] : CreatePluginLoader(path); 
+            pluginLoader = _pluginLoaders.ContainsKey(platformAppInfo.AppUniqueId) ? _pluginLoaders[platformAppInfo.AppUniqueId] : CreatePluginLoader(path); 
 
             var types = pluginLoader.LoadDefaultAssembly().GetTypes().Where(CheckIfPlatformApp);
 
@@ -64,6 +65,8 @@ public class PlatformAppLoader
             _logger.LogWarning(ex, "Unable to load platform app");
         }
 
+        // A loader created here and not stored is released again.
+        if (!_pluginLoaders.ContainsKey(platformAppInfo.AppUniqueId)) pluginLoader?.Dispose();
         return null;
     }
 
@@ -75,9 +78,8 @@ public class PlatformAppLoader
         }
         try
         {
-            var pluginLoader = CreatePluginLoader(dllPath);
+            using var pluginLoader = CreatePluginLoader(dllPath);
             var hasInterface = pluginLoader.LoadDefaultAssembly().GetTypes().Any(CheckIfPlatformApp);
-            pluginLoader.Dispose();
             return hasInterface;
         }
         catch (Exception)

@@ -39,12 +39,26 @@ public class PlatformAppManager : PlatformAppLoader, IPlatformAppManager
 
     private async void HandleInstallationEndedMessage(object recipient, InstallationEndedMessage message)
     {
-        await UpdateInfoAsync(message.Type);
+        try
+        {
+            await UpdateInfoAsync(message.Type);
+        }
+        catch (Exception ex)
+        {
+            _logger.LogWarning(ex, "Failed to refresh the {type} list after an installation.", message.Type);
+        }
     }
 
     private async void HandleUninstallationEndedMessage(object recipient, UninstallationEndedMessage message)
     {
-        await UpdateInfoAsync(message.Type);
+        try
+        {
+            await UpdateInfoAsync(message.Type);
+        }
+        catch (Exception ex)
+        {
+            _logger.LogWarning(ex, "Failed to refresh the {type} list after an uninstallation.", message.Type);
+        }
     }
 
     public async Task UpdateInfoAsync(DownloadType type)
@@ -56,17 +70,17 @@ public class PlatformAppManager : PlatformAppLoader, IPlatformAppManager
             _ => throw new ArgumentOutOfRangeException()
         };
         
-        try
+        foreach (var info in platformInfoList)
         {
-            foreach (var info in platformInfoList)
+            try
             {
                 info.LogoPath = await _platformResourceManager.DownloadLogo(info);
                 info.Description = await _platformResourceManager.DownloadDescription(info);
             }
-        }
-        catch (Exception ex)
-        {
-            _logger.LogWarning(ex.Message);
+            catch (Exception ex)
+            {
+                _logger.LogWarning(ex, ex.Message);
+            }
         }
 
         switch (type)
@@ -84,8 +98,10 @@ public class PlatformAppManager : PlatformAppLoader, IPlatformAppManager
         }
     }
 
-    public List<PlatformAppInfo>? PlatformAppsInfo => _platformAppsInfo ??= GetPlatformAppsInfoAsync().Result;
-    public List<PlatformAppInfo>? PlatformManualsInfo => _platformManualsInfo ??= GetPlatformManualsInfoAsync().Result;
+    // Run on the thread pool, so a caller on the UI thread does not wait for a continuation that
+    // needs that thread.
+    public List<PlatformAppInfo>? PlatformAppsInfo => _platformAppsInfo ??= Task.Run(() => GetPlatformAppsInfoAsync()).Result;
+    public List<PlatformAppInfo>? PlatformManualsInfo => _platformManualsInfo ??= Task.Run(() => GetPlatformManualsInfoAsync()).Result;
     public List<PlatformAppInfo>? InstalledPlatformAppsInfo => PlatformAppsInfo!.Where(app => app.IsInstalled && app.IsLicenseValid).ToList();
     public List<PlatformAppInfo>? InstalledPlatformManualsInfo => PlatformManualsInfo!.Where(manual => manual.IsInstalled && manual.IsLicenseValid).ToList();
 

@@ -33,11 +33,14 @@ namespace Evredor.Platform.AppManager.Services
             _messenger.Send(new UninstallationStartedMessage(DownloadType.App));
             var packageManager = new PackageManager();
             // The package name is the app name with all whitespace stripped, so "Flow Meter"
-            // becomes "FlowMeter" before the prefix is added. With no name, the method stops here
+            // becomes "FlowMeter" before the prefix is added. With no name, the method ends here
             // and removes nothing.
             var packageName = app.Name != null ? new string(app.Name.Where(s => !char.IsWhiteSpace(s)).ToArray()) : null;
             if (packageName is null)
+            {
+                _messenger.Send(new UninstallationEndedMessage(DownloadType.App));
                 return;
+            }
 
             packageName = $"Evredor.{packageName}";
             var publisherId = Windows.ApplicationModel.Package.Current.Id.Publisher;

@@ -28,7 +28,7 @@ namespace Windows.Win32.Graphics.Dxgi
         /// NumResources must match the length of ppResources and the number of entries
         /// pResidencyStatus points to.
         /// </summary>
-        unsafe void QueryResourceResidency([MarshalAs(UnmanagedType.LPArray)] object[] ppResources, DXGI_RESIDENCY* pResidencyStatus, uint NumResources);
+        unsafe void QueryResourceResidency([MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.IUnknown)] object[] ppResources, DXGI_RESIDENCY* pResidencyStatus, uint NumResources);
         void SetGPUThreadPriority(int Priority);
         unsafe void GetGPUThreadPriority(int* pPriority);
     }

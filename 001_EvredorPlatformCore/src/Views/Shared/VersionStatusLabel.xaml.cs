@@ -24,7 +24,7 @@ public sealed partial class VersionStatusLabel : UserControl
     }
 
     public static readonly DependencyProperty VersionStatusProperty =
-        DependencyProperty.Register("Nullable", typeof(bool), typeof(VersionStatusLabel), new PropertyMetadata(null));
+        DependencyProperty.Register(nameof(VersionStatus), typeof(bool?), typeof(VersionStatusLabel), new PropertyMetadata(null));
 
     /// <summary>
     /// Unless set, the label background is transparent, and that one default brush instance is

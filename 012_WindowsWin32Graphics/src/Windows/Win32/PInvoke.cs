@@ -157,8 +157,9 @@ namespace Windows.Win32
         internal static extern unsafe global::Windows.Win32.Foundation.HINSTANCE GetModuleHandle(global::Windows.Win32.Foundation.PCWSTR lpModuleName);
 
         /// <summary>
-        /// Wraps the module handle in an owning FreeLibrarySafeHandle. A null name pins to a null
-        /// pointer, which asks for the handle of the process executable.
+        /// Wraps the module handle in a FreeLibrarySafeHandle that does not own it, because
+        /// GetModuleHandle takes no reference to free. A null name pins to a null pointer, which
+        /// asks for the handle of the process executable.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("windows5.1.2600")]
         internal static unsafe FreeLibrarySafeHandle GetModuleHandle(string lpModuleName)
@@ -167,7 +168,7 @@ namespace Windows.Win32
             // null-terminated UTF-16 pointer.
             fixed (char* lpModuleName2 = lpModuleName)
             {
-                return new FreeLibrarySafeHandle((IntPtr)GetModuleHandle((PCWSTR)lpModuleName2), ownsHandle: true);
+                return new FreeLibrarySafeHandle((IntPtr)GetModuleHandle((PCWSTR)lpModuleName2), ownsHandle: false);
             }
         }
 
@@ -1121,7 +1122,7 @@ namespace Windows.Win32
         /// loading an OEM image.
         /// </summary>
         [global::System.Runtime.Versioning.SupportedOSPlatform("windows5.0")]
-        internal static unsafe SafeFileHandle LoadImage(SafeHandle hInst, string name, global::Windows.Win32.UI.WindowsAndMessaging.GDI_IMAGE_TYPE type, int cx, int cy, global::Windows.Win32.UI.Controls.IMAGE_FLAGS fuLoad)
+        internal static unsafe DestroyImageSafeHandle LoadImage(SafeHandle hInst, string name, global::Windows.Win32.UI.WindowsAndMessaging.GDI_IMAGE_TYPE type, int cx, int cy, global::Windows.Win32.UI.Controls.IMAGE_FLAGS fuLoad)
         {
             bool addRef = false;
             try
@@ -1138,9 +1139,10 @@ namespace Windows.Win32
                     {
                         hInst2 = default;
                     }
-                    // The returned HANDLE is wrapped with ownership; a zero result marks failure
-                    // and leaves the wrapper invalid.
-                    return new SafeFileHandle((IntPtr)LoadImage(hInst2, (PCWSTR)name2, type, cx, cy, fuLoad), true);
+                    // The returned image is wrapped with ownership unless it is shared, which the
+                    // system frees; a zero result marks failure and leaves the wrapper invalid.
+                    return new DestroyImageSafeHandle((IntPtr)LoadImage(hInst2, (PCWSTR)name2, type, cx, cy, fuLoad), type,
+                        ownsHandle: (fuLoad & global::Windows.Win32.UI.Controls.IMAGE_FLAGS.LR_SHARED) == 0);
                 }
             }
             finally
