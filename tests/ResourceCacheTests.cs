@@ -36,6 +36,11 @@ public class ResourceCacheTests
         Assert.Null(await _descriptionCache.ReadCachedDescription("fr", "ELMOD7", "description"));
         var file = await File.ReadAllTextAsync(Path.Combine(_storage.GetResourcesStoragePath("ELMOD7"), "description.json"));
         Assert.DoesNotContain("pavements", file);
+
+        // Decrypted in two reads, the first of which ends inside the first "€".
+        var cryptographyService = new CryptographyService(NullLogger<CryptographyService>.Instance);
+        var text = "Straße kostet €€€€€";
+        Assert.Equal(text, await cryptographyService.DecryptTextAsync(await cryptographyService.EncryptTextAsync(text)));
     }
 
     [Fact]

@@ -6,8 +6,16 @@ public static class LaunchValidator
 {
     public static bool ValidateParentProcess(int processId)
     {
-        return Process.GetProcessById(processId)
-            .ProcessName.Contains("dynahub", StringComparison.InvariantCultureIgnoreCase);
+        try
+        {
+            return Process.GetProcessById(processId)
+                .ProcessName.Contains("dynahub", StringComparison.InvariantCultureIgnoreCase);
+        }
+        catch (Exception e) when (e is ArgumentException or InvalidOperationException)
+        {
+            // The process has exited.
+            return false;
+        }
     }
 
     public static int GetProcessId()

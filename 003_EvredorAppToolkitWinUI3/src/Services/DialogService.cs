@@ -59,14 +59,19 @@ public class DialogService : IDialogService
         {
             _activeContentDialog = contentDialog;
         }
-        var result = await _activeContentDialog.ShowAsync();
-        lock (_lock)
+        try
         {
-            // Clearing the active dialog after ShowAsync completes is what lets the next call show
-            // a dialog.
-            _activeContentDialog = null;
+            return await _activeContentDialog.ShowAsync();
         }
-        return result;
+        finally
+        {
+            lock (_lock)
+            {
+                // Clearing the active dialog after ShowAsync completes or throws is what lets the
+                // next call show a dialog.
+                _activeContentDialog = null;
+            }
+        }
     }
 
     public async Task DisplayInformationDialogAsync(string title, string content, string closeButtonText)

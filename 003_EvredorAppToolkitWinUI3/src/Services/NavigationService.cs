@@ -57,8 +57,9 @@ public class NavigationService : INavigationService
         }
 
         // The view model is read before GoBack, because afterwards the frame shows the previous
-        // page.
+        // page, whose parameter becomes the last one used.
         var originalDataContext = Frame?.GetPageViewModel();
+        _lastParameterUsed = Frame?.BackStack.LastOrDefault()?.Parameter;
         Frame?.GoBack();
 
         if (originalDataContext is INavigationAware originalNavigationAware)
@@ -125,6 +126,7 @@ public class NavigationService : INavigationService
         catch (Exception ex)
         {
             _logger.LogError(ex, $"{nameof(viewModelKey)}: {viewModelKey}, {nameof(clearNavigation)}: {clearNavigation}, {nameof(parameter)}: {parameter}");
+            return false;
         }
         _logger.LogDebug($"Successfully navigated to: {nameof(viewModelKey)}: {viewModelKey}, {nameof(clearNavigation)}: {clearNavigation}, {nameof(parameter)}: {parameter}");
 

@@ -23,7 +23,8 @@ public class NetworkConnectivityService : INetworkConnectivityService
     {
         try
         {
-            (await _httpClient.GetAsync(url)).EnsureSuccessStatusCode();
+            using var response = await _httpClient.GetAsync(url);
+            response.EnsureSuccessStatusCode();
             return true;
         }
         catch (Exception ex)

@@ -82,8 +82,8 @@ public class AccountService : IAccountService
     public async Task LogOutAsync()
     {
         await _azureAdB2CService.RemoveAllAccountsAsync();
-        IsLoggedIn = false;
         CurrentAccount = null;
+        IsLoggedIn = false;
     }
 
     public async Task<bool> ResetPasswordAsync()

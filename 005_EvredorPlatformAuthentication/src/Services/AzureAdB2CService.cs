@@ -114,6 +114,9 @@ public class AzureAdB2CService : IAzureAdB2CService
         {
             await _publicClientApplication.RemoveAsync(account);
         }
+
+        _account = null;
+        CurrentAccount = null;
     }
 
     public async Task<bool> ResetPasswordAsync()

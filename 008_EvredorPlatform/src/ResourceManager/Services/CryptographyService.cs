@@ -101,13 +101,13 @@ public class CryptographyService : ICryptographyService
         var plainText = string.Empty;
         try
         {
-            // Plaintext is never longer than the ciphertext under padding, so this buffer always
-            // fits one read.
+            // Plaintext is never longer than the ciphertext under padding, so this buffer holds
+            // every read.
             var decryptedBytes = new byte[encryptedBytes.Length];
             var totalReadBytes = 0;
             while (totalReadBytes < encryptedBytes.Length)
             {
-                var readBytes = await cryptoStream.ReadAsync(decryptedBytes, 0, decryptedBytes.Length);
+                var readBytes = await cryptoStream.ReadAsync(decryptedBytes, totalReadBytes, decryptedBytes.Length - totalReadBytes);
 
                 if (readBytes == 0)
                 {
@@ -117,8 +117,9 @@ public class CryptographyService : ICryptographyService
 
                 totalReadBytes += readBytes;
 
-                // Decoding per chunk can split a multi-byte UTF-8 character across two reads.
-                plainText += Encoding.UTF8.GetString(decryptedBytes, 0, readBytes);
+                // Everything read so far is decoded, so a multi-byte UTF-8 character split across
+                // two reads comes out whole.
+                plainText = Encoding.UTF8.GetString(decryptedBytes, 0, totalReadBytes);
             }
         }
         catch (Exception e)
@@ -185,9 +186,10 @@ public class CryptographyService : ICryptographyService
     }
 
     /// <summary>
-    /// Decrypts fully into memory, then hands the bytes to the image as a random-access stream.
+    /// Decrypts fully into memory, then hands the bytes to the image as a random-access stream;
+    /// returns null when decryption fails.
     /// </summary>
-    public BitmapImage DecryptToBitmapImage(EncryptedObject encryptedObject)
+    public BitmapImage? DecryptToBitmapImage(EncryptedObject encryptedObject)
     {
         using var aes = Aes.Create();
         aes.Key = Key;
@@ -214,6 +216,7 @@ public class CryptographyService : ICryptographyService
         catch (Exception e)
         {
             _logger.LogWarning($"An error occured while decrypting data: {e}");
+            return null;
         }
 
         var bitmap = new BitmapImage();

@@ -138,16 +138,25 @@ public class OfflineMapService : IOfflineMapService
         };
         
         // Creation fails if a container named "map-importer" already exists, so the container must
-        // be removed after every run for the next import to work.
+        // be removed after every run for the next import to work, also when starting or waiting fails.
         var container = await _dockerClient.Containers.CreateContainerAsync(createParams);
         
-        //start the container
-        await _dockerClient.Containers.StartContainerAsync(container.ID, new ContainerStartParameters());
-        
-        _messenger.Send(new DockerProgressMessage("Downloading and importing map..."));
-        
-        // Blocks until the import process exits; the exit code is the only success signal.
-        var result = await _dockerClient.Containers.WaitContainerAsync(container.ID);
+        ContainerWaitResponse result;
+        try
+        {
+            //start the container
+            await _dockerClient.Containers.StartContainerAsync(container.ID, new ContainerStartParameters());
+            
+            _messenger.Send(new DockerProgressMessage("Downloading and importing map..."));
+            
+            // Blocks until the import process exits; the exit code is the only success signal.
+            result = await _dockerClient.Containers.WaitContainerAsync(container.ID);
+        }
+        catch
+        {
+            await DeleteContainer(container.ID);
+            throw;
+        }
         if (result.StatusCode == 0)
         {
             _messenger.Send(new DockerProgressMessage($"Importing completed. Container stopped."));

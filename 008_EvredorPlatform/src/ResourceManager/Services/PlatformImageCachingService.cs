@@ -27,7 +27,7 @@ public class PlatformImageCachingService : IPlatformImageCachingService
         _cryptographyService = cryptographyService;
     }
 
-    public async Task<string> DownloadAppImage(string productId, string sourceUri, string destinationFileName)
+    public async Task<string?> DownloadAppImage(string productId, string sourceUri, string destinationFileName)
     {
         var basePath = _appLocalStorageService.GetResourcesStoragePath(productId);
 
@@ -38,15 +38,16 @@ public class PlatformImageCachingService : IPlatformImageCachingService
         }
         catch (Exception e)
         {
+            // The cached copy, if any, is kept and returned.
             _logger.LogError($"Failed to get a HttpResponseMessage from {sourceUri}: {e}");
+            return Directory.GetFiles(basePath, destinationFileName + ".*").FirstOrDefault();
         }
 
-        // Without a response or Content-Type the extension falls back to "png"; "image/jpeg" gives
-        // "jpeg".
+        // Without a Content-Type the extension falls back to "png"; "image/jpeg" gives "jpeg".
         var mediaType = GetMediaType(response) ?? "png";
         var filePath = Path.Combine(basePath, destinationFileName + "." + mediaType);
-        // The old file is deleted before writing, so a failed download or encryption leaves no
-        // cached file at all while its path is still returned.
+        // The old file is deleted before writing, so a failed encryption leaves no cached file at
+        // all while its path is still returned.
         if (File.Exists(filePath))
         {
             File.Delete(filePath);

@@ -10,5 +10,5 @@ public interface ICryptographyService
     Task<EncryptedObject> GetEncryptedObjectFromPathAsync(string path);
     EncryptedObject GetEncryptedObjectFromPath(string path);
     Task<EncryptedObject> EncryptHttpResponseMessageAsync(HttpResponseMessage httpResponseMessage);
-    BitmapImage DecryptToBitmapImage(EncryptedObject encryptedObject);
+    BitmapImage? DecryptToBitmapImage(EncryptedObject encryptedObject);
 }

@@ -5,8 +5,8 @@ namespace Evredor.Platform.ResourceManager.Services.Contracts;
 public interface IPlatformImageCachingService
 {
     /// <summary>
-    /// Returns the path of the encrypted copy.
+    /// Returns the path of the encrypted copy; when the download fails, the earlier copy or null.
     /// </summary>
-    Task<string> DownloadAppImage(string productId, string sourceUri, string destinationFileName);
+    Task<string?> DownloadAppImage(string productId, string sourceUri, string destinationFileName);
     BitmapImage? ReadBitmapImage(string sourceUri);
 }
