@@ -3,7 +3,6 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media.Imaging;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using System.IO;
 
 namespace Evredor.Platform.Core.Converters
 {
@@ -41,7 +40,7 @@ namespace Evredor.Platform.Core.Converters
         /// </summary>
         private BitmapImage ReadDefaultImage()
         {
-            var uri = new Uri(Path.Combine(@"ms-appx:///Assets/EvredorLogoNoName.png"), UriKind.Absolute);
+            var uri = new Uri("ms-appx:///Assets/EvredorLogoNoName.png", UriKind.Absolute);
             return new BitmapImage(uri);
         }
     }

@@ -13,9 +13,7 @@ namespace Evredor.Platform.Core.Converters
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            var licenseValid = value is PlatformAppInfo manual && manual.IsLicenseValid;
-            var installed = value is PlatformAppInfo manual2 && manual2.IsInstalled;
-            return licenseValid && installed ? Visibility.Visible : Visibility.Collapsed;
+            return value is PlatformAppInfo { IsLicenseValid: true, IsInstalled: true } ? Visibility.Visible : Visibility.Collapsed;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)

@@ -80,7 +80,7 @@ public partial class AppOverviewViewModel : BaseViewModel
         // NavigatedFrom cancels it through the shared token.
         _equipmentNetworkingService.StartScanningEquipmentAsync(_cancellationTokenSource.Token, 20);
         // Bindings get an empty list until the first UpdateEquipmentInformationMessage arrives.
-        Equipment = new ObservableCollection<EquipmentInformation>(new List<EquipmentInformation>());
+        Equipment = new ObservableCollection<EquipmentInformation>();
         _messenger = messenger;
 
         // Load all of the installed apps.
@@ -88,13 +88,13 @@ public partial class AppOverviewViewModel : BaseViewModel
         {
             // The list is filled first and assigned once, so the view sees one property change. If
             // the manager reports null, the empty collection from the field initializer stays.
-            var temp = new ObservableCollection<PlatformAppInfo>();
+            var installedApps = new ObservableCollection<PlatformAppInfo>();
             foreach (var platformAppInfo in _platformAppManager.InstalledPlatformAppsInfo)
             {
-                temp.Add(platformAppInfo);
+                installedApps.Add(platformAppInfo);
             }
 
-            PlatformAppConfigurations = temp;
+            PlatformAppConfigurations = installedApps;
         }
 
         var fileNames = new List<string>()
@@ -246,7 +246,7 @@ public partial class AppOverviewViewModel : BaseViewModel
         
         await platformApp.LaunchAsync();
 
-        Messenger.Send(new AppLaunchedMessage(platformApp));
+        _messenger.Send(new AppLaunchedMessage(platformApp));
         IsActivatingApp = false;
     }
 
@@ -371,15 +371,15 @@ public partial class AppOverviewViewModel : BaseViewModel
         List<BitmapImage> carouselImages =
             _imageRepositoryService.GetCarouselImages(PathToCarouselImagesFolder, imageNames);
 
-        var tempCarousel = new ObservableCollection<BitmapImage>();
+        var softwareCarouselImages = new ObservableCollection<BitmapImage>();
         foreach (var bitmapImage in carouselImages)
         {
-            tempCarousel.Add(bitmapImage);
+            softwareCarouselImages.Add(bitmapImage);
         }
 
         // Only the software carousel is replaced. The hardware carousel keeps the images loaded at
         // startup.
-        SelectedSoftwareCarousel = tempCarousel;
+        SelectedSoftwareCarousel = softwareCarouselImages;
     }
 
     public void EquipmentListClickedCommand(object clickedItem)

@@ -1,7 +1,5 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Windows.Foundation;
-using Windows.Foundation.Collections;
 
 namespace Evredor.Platform.Core.Views;
 

@@ -1,14 +1,6 @@
 using Evredor.Platform.Core.ViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Media;
-using Microsoft.UI.Windowing;
-using Microsoft.UI.Xaml.Input;
-using Microsoft.UI.Xaml.Media.Animation;
-using Evredor.AppToolkit.Platform.Helpers;
-using Windows.Media.Protection.PlayReady;
-using Evredor.AppToolkit;
-using Evredor.Platform.Core.Services;
 
 namespace Evredor.Platform.Core.Views;
 

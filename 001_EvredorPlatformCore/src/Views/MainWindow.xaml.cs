@@ -1,8 +1,4 @@
-using Evredor.Platform.Core.ViewModels;
-using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml;
-using Windows.UI;
-using Evredor.AppToolkit.WinUI3.Services;
 using Evredor.AppToolkit.WinUI3.Extensions;
 using WinUIEx;
 using System;
@@ -17,7 +13,7 @@ public sealed partial class MainWindow : WindowEx
         InitializeComponent();
         // The icon path is resolved against the app's base directory, so Assets/logo.ico must ship
         // beside the executable.
-        AppWindow.SetIcon(Path.Combine(AppContext.BaseDirectory, $"Assets/logo.ico"));
+        AppWindow.SetIcon(Path.Combine(AppContext.BaseDirectory, "Assets/logo.ico"));
         // Clears whatever content the XAML set, so the window starts empty.
         Content = null;
         Title = "AppDisplayName".GetLocalized();

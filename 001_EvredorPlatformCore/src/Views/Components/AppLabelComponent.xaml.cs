@@ -15,7 +15,7 @@ namespace Evredor.Platform.Core.Views.Components
         /// through converters, so one change updates both.
         /// </summary>
         public static readonly DependencyProperty LabelStateProperty =
-            DependencyProperty.Register("Boolean", typeof(bool), typeof(AppLabelComponent), new PropertyMetadata(false));
+            DependencyProperty.Register(nameof(LabelState), typeof(bool), typeof(AppLabelComponent), new PropertyMetadata(false));
 
 
         /// <summary>

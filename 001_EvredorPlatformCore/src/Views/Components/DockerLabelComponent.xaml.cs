@@ -15,7 +15,7 @@ namespace Evredor.Platform.Core.Views.Components
         /// the text goes through its own converter.
         /// </summary>
         public static readonly DependencyProperty LabelStateProperty =
-            DependencyProperty.Register("Boolean", typeof(bool), typeof(DockerLabelComponent), new PropertyMetadata(false));
+            DependencyProperty.Register(nameof(LabelState), typeof(bool), typeof(DockerLabelComponent), new PropertyMetadata(false));
 
 
         public static readonly DependencyProperty BackgroundColorProperty = DependencyProperty.Register(nameof(BackgroundColor), typeof(Brush), typeof(DockerLabelComponent), new PropertyMetadata(new SolidColorBrush(Colors.Transparent)));

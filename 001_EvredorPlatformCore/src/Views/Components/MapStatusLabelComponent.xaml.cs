@@ -14,7 +14,7 @@ public sealed partial class MapStatusLabelComponent : UserControl
     }
     
     public static readonly DependencyProperty LabelStateProperty =
-        DependencyProperty.Register(nameof(MapState),
+        DependencyProperty.Register(nameof(LabelState),
             typeof(MapState),
             typeof(MapStatusLabelComponent),
             new PropertyMetadata(null));

@@ -31,5 +31,5 @@ public sealed partial class VersionStatusLabel : UserControl
     /// shared by every label.
     /// </summary>
     public static readonly DependencyProperty BackgroundColorProperty =
-        DependencyProperty.Register("BackgroundColor", typeof(Brush), typeof(VersionStatusLabel), new PropertyMetadata(new SolidColorBrush(Colors.Transparent)));
+        DependencyProperty.Register(nameof(BackgroundColor), typeof(Brush), typeof(VersionStatusLabel), new PropertyMetadata(new SolidColorBrush(Colors.Transparent)));
 }

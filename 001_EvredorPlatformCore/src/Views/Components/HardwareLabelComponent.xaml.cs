@@ -13,7 +13,7 @@ namespace Evredor.Platform.Core.Views.Components
         }
 
         public static readonly global::Microsoft.UI.Xaml.DependencyProperty LabelStateProperty = global::Microsoft.UI.Xaml.DependencyProperty.Register(
-            "Boolean", typeof(bool), 
+            nameof(LabelState), typeof(bool), 
             typeof(HardwareLabelComponent), 
             new global::Microsoft.UI.Xaml.PropertyMetadata(default(bool))
         );
