@@ -2,5 +2,5 @@ namespace Evredor.AppToolkit.Platform.Contracts;
 
 public interface IAzureTokenAcquisitionService
 {
-    Task<string>  AcquireAccessTokenAsync(IEnumerable<string> scopes);
+    Task<string> AcquireAccessTokenAsync(IEnumerable<string> scopes);
 }

@@ -9,12 +9,12 @@ public interface IPlatformApp
 
     public Task LaunchAsync()
     {
-        var process = new ProcessStartInfo
+        var startInfo = new ProcessStartInfo
         {
             Arguments = $"{Environment.ProcessId}",
             FileName = UniqueId + ".exe"
         };
-        Process.Start(process);
+        Process.Start(startInfo);
         return Task.CompletedTask;
     }
 }
