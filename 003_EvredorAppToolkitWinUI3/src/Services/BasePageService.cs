@@ -50,17 +50,17 @@ public abstract class BasePageService : IPageService
     {
         lock (_lock)
         {
-            string? type = typeof(TViewModel).FullName;
+            string? key = typeof(TViewModel).FullName;
             // A view model without a FullName is skipped without error, so later lookups for it
             // throw.
-            if (type is null)
+            if (key is null)
             {
                 return;
             }
 
-            if (_pages.ContainsKey(type))
+            if (_pages.ContainsKey(key))
             {
-                throw new ArgumentException($"The key {type} is already configured in BasePageService");
+                throw new ArgumentException($"The key {key} is already configured in BasePageService");
             }
 
             Type pageType = typeof(TView);
@@ -71,7 +71,7 @@ public abstract class BasePageService : IPageService
                 throw new ArgumentException($"This type is already configured with key {_pages.First(p => p.Value == pageType).Key}");
             }
 
-            _pages.Add(type, pageType);
+            _pages.Add(key, pageType);
         }
     }
 }
