@@ -22,7 +22,7 @@ public static class AzureConfiguration
     /// </summary>
     public const string EvredorPlatformMsixUri = $"https://{BlobStorageAccountName}.blob.core.windows.net/{PlatformBlobStorageContainerName}/";
     public const string EvredorPlatformFirmwareUri = $"https://{BlobStorageAccountName}.blob.core.windows.net/{PlcFirmwareFilesContainerName}/";
-    public const string EvredorPlatformGeophoneFirmwareUri = $"https://{BlobStorageAccountName}.blob.core.windows.net/geophonefirmwarefiles/";
+    public const string EvredorPlatformGeophoneFirmwareUri = $"https://{BlobStorageAccountName}.blob.core.windows.net/{GeophoneFirmwareFilesContainerName}/";
     /// <summary>
     /// A const may refer to a const declared further down, because C# resolves the order.
     /// </summary>

@@ -1,8 +1,8 @@
 using Azure.Core;
 using Azure.Identity;
 using Azure.Security.KeyVault.Secrets;
+using Evredor.Platform.AppManager.Configuration;
 using Evredor.Platform.AppManager.Services.Contracts;
-using Microsoft.Extensions.Configuration.UserSecrets;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using System;
@@ -27,7 +27,7 @@ namespace Evredor.Platform.AppManager.Services
         {
             // A new credential and client are built on every call; nothing is cached between
             // calls.
-            var tokenCredential = new ClientSecretCredential("<tenant-id>", "<client-id>", "<client-secret>");
+            var tokenCredential = new ClientSecretCredential(AzureConfiguration.TenantId, AzureConfiguration.ClientId, AzureConfiguration.ClientSecret);
             var client = new SecretClient(new Uri("https://keyvault.example"), tokenCredential);
             string secretValue = string.Empty;
             try

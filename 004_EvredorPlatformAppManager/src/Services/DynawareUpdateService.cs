@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.Messaging;
+using Evredor.Platform.AppManager.Configuration;
 using Evredor.Platform.AppManager.Services.Contracts;
 using Evredor.Platform.Common.Configuration.Contracts;
 using Evredor.Platform.Common.MessageValues;
@@ -24,7 +25,7 @@ namespace Evredor.Platform.AppManager.Services
     {
         protected override string GetSoftwareContainerName()
         {
-            return "dynaware24publishedfiles";
+            return AzureConfiguration.DynawareSoftwareFilesContainerName;
         }
 
         protected override string GetSoftwareApiEndpoint()

@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.Messaging;
+using Evredor.Platform.AppManager.Configuration;
 using Evredor.Platform.AppManager.Services.Contracts;
 using Evredor.Platform.Common.Configuration.Contracts;
 using Evredor.Platform.Common.MessageValues;
@@ -20,7 +21,7 @@ namespace Evredor.Platform.AppManager.Services
     {
         protected override string GetSoftwareContainerName()
         {
-            return "geophonefirmwarefiles";
+            return AzureConfiguration.GeophoneFirmwareFilesContainerName;
         }
 
         protected override string GetSoftwareApiEndpoint()

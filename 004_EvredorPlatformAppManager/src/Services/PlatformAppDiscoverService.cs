@@ -93,9 +93,9 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 			// Licences are matched to items by product unique id. If several items share an id,
 			// only the first one gets the licence. A licence with no matching item is logged and
 			// skipped.
-			var tmp = platformAppsInfo.FirstOrDefault(app => app.AppUniqueId == productLicenseDto.ProductUniqueId);
+			var platformAppInfo = platformAppsInfo.FirstOrDefault(app => app.AppUniqueId == productLicenseDto.ProductUniqueId);
 
-			if (tmp == null)
+			if (platformAppInfo == null)
 			{
 				_logger.LogError("No PlatformAppInfo was found for the license's uniqueId!");
 				continue;
@@ -108,7 +108,7 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 			modules?.ForEach(moduleLicense => moduleLicense.Name = product?.Modules.FirstOrDefault(m => m.UniqueId == moduleLicense.ModuleUniqueId)?.Name);
 			
 			// The lease-expiry check is awaited once for every matched licence.
-			tmp.ProductLicense = new(license, modules) { IsLeaseExpired = await _licenseLeaseService.CheckIfLeaseIsExpired() };
+			platformAppInfo.ProductLicense = new(license, modules) { IsLeaseExpired = await _licenseLeaseService.CheckIfLeaseIsExpired() };
 		}
 
 		return platformAppsInfo;
@@ -153,7 +153,7 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 
 	private async Task<List<CloudAppInfo>> FindCloudItemsAsync(DownloadType type)
 	{
-		var secretName = type switch
+		var containerName = type switch
 		{
 			DownloadType.App => _environmentConfiguration.PlatformAppsBlobStorageContainerName,
 			DownloadType.Manual => _environmentConfiguration.PlatformManualsBlobStorageContainerName,
@@ -163,7 +163,7 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 		// Tools and manuals use the same connection-string secret and differ only in container
 		// name.
 		var connectionString = await _azureKeyVaultService.GetKeyVaultSecretValueAsync(_environmentConfiguration.PlatformAppsBlobStorageConnectionStringSecretName);
-		var platformBlobContainerClient = new Azure.Storage.Blobs.BlobContainerClient(connectionString, secretName);
+		var platformBlobContainerClient = new Azure.Storage.Blobs.BlobContainerClient(connectionString, containerName);
 
 		var blobDtos = new List<AppBlobDto>();
 		// BlobTraits.Metadata is needed for the listing to include the metadata that AppBlobDto is

@@ -19,9 +19,9 @@ namespace Evredor.Platform.AppManager.Services
         private readonly IAppLocalStorageService _appLocalStorageService;
         private readonly ILogger<PlatformAppUninstallService> _logger;
 
-        public PlatformAppUninstallService(IMessenger messsenger, IAppLocalStorageService appLocalStorageService, ILogger<PlatformAppUninstallService> logger)
+        public PlatformAppUninstallService(IMessenger messenger, IAppLocalStorageService appLocalStorageService, ILogger<PlatformAppUninstallService> logger)
         {
-            _messenger = messsenger;
+            _messenger = messenger;
             _appLocalStorageService = appLocalStorageService;
             _logger = logger;
         }
@@ -53,7 +53,7 @@ namespace Evredor.Platform.AppManager.Services
 
             if (installedPackage != null)
             {
-                await packageManager.RemovePackageAsync(installedPackage?.Id.FullName);
+                await packageManager.RemovePackageAsync(installedPackage.Id.FullName);
             }
 
             //Delete the platform apps folder
@@ -64,10 +64,8 @@ namespace Evredor.Platform.AppManager.Services
             GC.WaitForPendingFinalizers();
             GC.Collect();
 
-            bool recursive = true;
-
             // A missing folder or a locked file throws here and is not caught.
-            _appLocalStorageService.GetAppStorageDirectory(app.AppUniqueId).Delete(recursive);
+            _appLocalStorageService.GetAppStorageDirectory(app.AppUniqueId).Delete(recursive: true);
 
             _messenger.Send(new UninstallationEndedMessage(DownloadType.App));
         }

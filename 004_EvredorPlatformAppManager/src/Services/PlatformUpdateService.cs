@@ -2,6 +2,7 @@ using Azure.Storage.Blobs;
 using Azure.Storage.Blobs.Models;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
+using Evredor.Platform.AppManager.Configuration;
 using Evredor.Platform.AppManager.DataTransfer.Objects;
 using Evredor.Platform.AppManager.Messages;
 using Evredor.Platform.AppManager.Services.Contracts;
@@ -69,7 +70,7 @@ namespace Evredor.Platform.AppManager.Services
             //Get the container
             var containerClient = new BlobContainerClient(
                 await _azureKeyVaultService.GetKeyVaultSecretValueAsync(_environmentConfiguration.PlatformAppsBlobStorageConnectionStringSecretName),
-                "platforminstallers");
+                AzureConfiguration.PlatformBlobStorageContainerName);
             //Get the newest version item from the container - according to the Version blob metadata.
             var msixBlobDtos = new List<MsixBlobDto>();
             // The metadata trait is needed because blob listings omit metadata, including Version,
@@ -113,7 +114,7 @@ namespace Evredor.Platform.AppManager.Services
         private string GetMsixUriFromMsixBlobName(string msixBlobName)
         {
             // The download URI is the fixed container address plus the blob name as listed.
-            return $"https://installers-storage.example/platforminstallers/" + msixBlobName;
+            return "https://installers-storage.example/platforminstallers/" + msixBlobName;
         }
 
     }

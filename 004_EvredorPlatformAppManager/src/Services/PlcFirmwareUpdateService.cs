@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.Messaging;
+using Evredor.Platform.AppManager.Configuration;
 using Evredor.Platform.AppManager.Services.Contracts;
 using Evredor.Platform.Common.Configuration.Contracts;
 using Evredor.Platform.Common.MessageValues;
@@ -25,7 +26,7 @@ public class PlcFirmwareUpdateService : UpdateService, IPlcFirmwareUpdateService
     {
     }
 
-    protected override string GetSoftwareContainerName() => "plcfirmwarefiles";
+    protected override string GetSoftwareContainerName() => AzureConfiguration.PlcFirmwareFilesContainerName;
 
     protected override string GetSoftwareApiEndpoint() => "Firmware/UploadAndUpdatePlcFirmwareFile";
 
