@@ -26,7 +26,7 @@ public static class AzureConfiguration
     /// Applied per call by ResetPasswordAsync only. The client itself is built with the sign-in
     /// authority.
     /// </summary>
-    public const string AuthorityPaswordReset = AuthorityBase + UserFlowPasswordReset;
+    public const string AuthorityPasswordReset = AuthorityBase + UserFlowPasswordReset;
 
     /// <summary>
     ///     Claim containing email addresses for the user

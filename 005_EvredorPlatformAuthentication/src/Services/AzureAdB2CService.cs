@@ -127,7 +127,7 @@ public class AzureAdB2CService : IAzureAdB2CService
             // and token are not stored.
             var result = await Task.Run(() => _publicClientApplication.AcquireTokenInteractive(
                     AzureConfiguration.Scopes.AllLicenseApiScopes)
-                .WithB2CAuthority(AzureConfiguration.AuthorityPaswordReset)
+                .WithB2CAuthority(AzureConfiguration.AuthorityPasswordReset)
                 .ExecuteAsync());
             if (result == null) return false;
         }

@@ -32,8 +32,7 @@ public class AzureTokenService : IAzureTokenService
             identityProvider == AzureConfiguration.EvredorAdMainTenantIdentityProviderName;
         var organization = GetClaimFromToken(accessToken, AzureConfiguration.ClaimTypeOrganization);
 
-        var account = new Account(username, isEvredorEmployee, firstName, lastName, organization);
-        return account;
+        return new Account(username, isEvredorEmployee, firstName, lastName, organization);
     }
 
     private string GetClaimFromToken(string token, string claimType)
@@ -41,8 +40,8 @@ public class AzureTokenService : IAzureTokenService
         try
         {
             // The token is parsed again for each claim, five times per account.
-            var tokenSet = new JwtSecurityToken(token);
-            var claim = tokenSet.Claims.FirstOrDefault(c => c.Type == claimType);
+            var jwtSecurityToken = new JwtSecurityToken(token);
+            var claim = jwtSecurityToken.Claims.FirstOrDefault(c => c.Type == claimType);
             return claim?.Value ?? string.Empty;
         }
         catch (Exception e)
