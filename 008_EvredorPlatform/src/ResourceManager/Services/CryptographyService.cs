@@ -180,9 +180,7 @@ public class CryptographyService : ICryptographyService
             return null;
         }
             
-        var encryptedObject = await EncryptByteArrayAsync(fileBytes);
-        
-        return encryptedObject;
+        return await EncryptByteArrayAsync(fileBytes);
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ public class OfflineMapService : IOfflineMapService
     private const string VolumeName = "osm-data";
     private const string ImportContainerName = "map-importer";
     private const string TileServerContainerName = "tile-server";
-    private const string PathToAvailableCountries = $"ms-appx:///Assets/map_countries_and_regions.json";
+    private const string PathToAvailableCountries = "ms-appx:///Assets/map_countries_and_regions.json";
     
     /// <summary>
     /// Creating the Docker client failure is logged and rethrown, so this service can never exist
@@ -111,8 +111,8 @@ public class OfflineMapService : IOfflineMapService
         _messenger.Send(new DockerProgressMessage("Preparing import... "));
         
         //Check whether there is a sub-region
-        var hasSubRegion = string.IsNullOrEmpty(countryToDownload.SubRegion);
-        var subRegionText = hasSubRegion ? "" : countryToDownload.SubRegion + "/";
+        var hasNoSubRegion = string.IsNullOrEmpty(countryToDownload.SubRegion);
+        var subRegionText = hasNoSubRegion ? "" : countryToDownload.SubRegion + "/";
         
         // With SubRegion "europe" and Name "germany" this yields
         // .../europe/germany-latest.osm.pbf, and .../europe/germany.poly for the boundary file.
@@ -159,7 +159,7 @@ public class OfflineMapService : IOfflineMapService
         }
         if (result.StatusCode == 0)
         {
-            _messenger.Send(new DockerProgressMessage($"Importing completed. Container stopped."));
+            _messenger.Send(new DockerProgressMessage("Importing completed. Container stopped."));
             // The container is deleted on both outcomes so the fixed name is freed; the imported
             // data stays in the volume.
             await DeleteContainer(container.ID);
@@ -234,7 +234,7 @@ public class OfflineMapService : IOfflineMapService
             
             // Progress lines without a status are shown as "..." so every pull update still
             // produces a message.
-            var statusMessage = msg.Status == null ? "..." : msg.Status.ToString();
+            var statusMessage = msg.Status ?? "...";
             _messenger.Send(new DockerProgressMessage(statusMessage));
         });
         

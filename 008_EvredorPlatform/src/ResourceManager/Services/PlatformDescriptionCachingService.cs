@@ -82,9 +82,6 @@ public class PlatformDescriptionCachingService : IPlatformDescriptionCachingServ
         }
 
         var decryptedJsonString = await _cryptographyService.DecryptTextAsync(encryptedObject);
-        var dictionary = await
-            JsonHelper.DeserializeAsync<Dictionary<string, string>>(decryptedJsonString);
-
-        return dictionary;
+        return await JsonHelper.DeserializeAsync<Dictionary<string, string>>(decryptedJsonString);
     }
 }

@@ -75,8 +75,7 @@ public class PlatformImageCachingService : IPlatformImageCachingService
             return null;
         }
 
-        var bitmapImage = _cryptographyService.DecryptToBitmapImage(encryptedObject);
-        return bitmapImage;
+        return _cryptographyService.DecryptToBitmapImage(encryptedObject);
     }
 
     private static string? GetMediaType(HttpResponseMessage? response)
