@@ -115,11 +115,11 @@ public class AppLocalStorageService : IAppLocalStorageService
     /// </summary>
     private DirectoryInfo GetStorageDirectoryCreateIfNotExists(string path)
     {
-        var appFolder = new DirectoryInfo(path);
-        if (!appFolder.Exists)
+        var directory = new DirectoryInfo(path);
+        if (!directory.Exists)
         {
-            appFolder.Create();
+            directory.Create();
         }
-        return appFolder;
+        return directory;
     }
 }
