@@ -93,9 +93,9 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 			// Licences are matched to items by product unique id. If several items share an id,
 			// only the first one gets the licence. A licence with no matching item is logged and
 			// skipped.
-			var platformAppInfo = platformAppsInfo.FirstOrDefault(app => app.AppUniqueId == productLicenseDto.ProductUniqueId);
+			var tmp = platformAppsInfo.FirstOrDefault(app => app.AppUniqueId == productLicenseDto.ProductUniqueId);
 
-			if (platformAppInfo == null)
+			if (tmp == null)
 			{
 				_logger.LogError("No PlatformAppInfo was found for the license's uniqueId!");
 				continue;
@@ -108,7 +108,7 @@ public class PlatformAppDiscoverService : IPlatformAppDiscoverService
 			modules?.ForEach(moduleLicense => moduleLicense.Name = product?.Modules.FirstOrDefault(m => m.UniqueId == moduleLicense.ModuleUniqueId)?.Name);
 			
 			// The lease-expiry check is awaited once for every matched licence.
-			platformAppInfo.ProductLicense = new(license, modules) { IsLeaseExpired = await _licenseLeaseService.CheckIfLeaseIsExpired() };
+			tmp.ProductLicense = new(license, modules) { IsLeaseExpired = await _licenseLeaseService.CheckIfLeaseIsExpired() };
 		}
 
 		return platformAppsInfo;
